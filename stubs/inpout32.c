@@ -13,7 +13,8 @@
  *
  * inpout32.txt holds one line per register, "<bank> <register> <value>" in hex:
  * the bank is the slave address with bit 0 clear ("94") or "ldn<N>" for a
- * Super I/O logical device ("ldn6 30 01"). A missing file or line reads 0.
+ * Super I/O logical device ("ldn6 30 01"). A missing file or line reads 0; where
+ * a register has several lines, the last one counts.
  * Built by the csproj as libinpout32.so, which Mono loads for "inpout32.dll".
  */
 #include <stdio.h>
@@ -67,7 +68,7 @@ static struct entry *find(const char *bank, unsigned int reg)
 {
     int i;
 
-    for (i = 0; i < entry_count; i++)
+    for (i = entry_count - 1; i >= 0; i--)    /* a later line wins */
         if (entries[i].reg == reg && strcasecmp(entries[i].bank, bank) == 0)
             return &entries[i];
     return NULL;
