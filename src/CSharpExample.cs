@@ -341,11 +341,11 @@ namespace WelneTix
         {
             ushort uSec, uMin, uHr;
 
-            uSec = ushort.Parse(ignDelayOffSecNumericUpDown.Text, NumberStyles.HexNumber);
-            uMin = ushort.Parse(ignDelayOffMinNumericUpDown.Text, NumberStyles.HexNumber);
-            uHr = ushort.Parse(ignDelayOffHourNumericUpDown.Text, NumberStyles.HexNumber);
+            uSec = ushort.Parse(ignDelayOffSecNumericUpDown.Text, NumberStyles.Integer);
+            uMin = ushort.Parse(ignDelayOffMinNumericUpDown.Text, NumberStyles.Integer);
+            uHr = ushort.Parse(ignDelayOffHourNumericUpDown.Text, NumberStyles.Integer);
 
-            if ((uHr < 0) || (uHr > 23) && (uMin < 0) || (uMin > 59) && (uSec < 0) || (uSec > 59))
+            if ((uHr < 0) || (uHr > 23) || (uMin < 0) || (uMin > 59) || (uSec < 0) || (uSec > 59))
             {
                 MessageBox.Show("Setting error Ignition delay off time (Hour/Min/Sec)", "ValriVik-4-F Test Tools V1.0", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -423,8 +423,8 @@ namespace WelneTix
         {
             uint uSec, uMin;
 
-            uSec = ushort.Parse(upsDelayOffSecNumericUpDown.Text, NumberStyles.HexNumber);
-            uMin = ushort.Parse(upsDelayOffMinNumericUpDown.Text, NumberStyles.HexNumber);
+            uSec = ushort.Parse(upsDelayOffSecNumericUpDown.Text, NumberStyles.Integer);
+            uMin = ushort.Parse(upsDelayOffMinNumericUpDown.Text, NumberStyles.Integer);
             
             // Seconds go to 0x72 and minutes to 0x73. Register 0x74 is always written as 0 from
             // this form.
