@@ -47,16 +47,6 @@ namespace WelneTix.Tests
             Assert.Equal(new decimal[] { 1, 2, 3 }, new[] { Box("ignDelayOffHourNumericUpDown"), Box("ignDelayOffMinNumericUpDown"), Box("ignDelayOffSecNumericUpDown") });
         }
 
-        [Theory]
-        [InlineData("94 12 01", "radioButton1")]
-        [InlineData("94 12 fe", "radioButton2")]
-        public void IgnitionStatusFollowsBitZero(string state, string expected)
-        {
-            SetState(state);
-            Click("button1");
-            Assert.True(Checked(expected));
-        }
-
         [Fact]
         public void UpsDelayTimeIsSetAndReadBack()
         {
@@ -79,13 +69,16 @@ namespace WelneTix.Tests
             Assert.Equal(new decimal[] { 4, 5 }, new[] { Box("upsDelayOffMinNumericUpDown"), Box("upsDelayOffSecNumericUpDown") });
         }
 
+        // Ignition status follows bit 0 of 0x12 only; UPS mode is 0x10 equal to 7, not a bit.
         [Theory]
-        [InlineData("94 10 07", "UpsModeUpsRadioButton")]
-        [InlineData("94 10 17", "upsModeNormalRadioButton")]
-        public void UpsModeIsOnlyForSeven(string state, string expected)
+        [InlineData("button1", "94 12 01", "radioButton1")]
+        [InlineData("button1", "94 12 fe", "radioButton2")]
+        [InlineData("button25", "94 10 07", "UpsModeUpsRadioButton")]
+        [InlineData("button25", "94 10 17", "upsModeNormalRadioButton")]
+        public void StatusButtonChecksItsRadioButton(string button, string state, string expected)
         {
             SetState(state);
-            Click("button25");
+            Click(button);
             Assert.True(Checked(expected));
         }
     }
